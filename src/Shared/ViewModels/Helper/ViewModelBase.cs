@@ -1,0 +1,7 @@
+namespace DeepL.ViewModels.Helper {
+    /// <summary>
+    /// Base of all view models.
+    /// </summary>
+    public abstract class ViewModelBase {
+    }
+}
