@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using DeepL.Utilities.Events;
 using DeepL.ViewModels.Helper;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
 namespace DeepL.ViewModels.Notifications {
@@ -28,10 +29,16 @@ namespace DeepL.ViewModels.Notifications {
         }
 
         [Fact]
-        public void DisposedShowsNoNotification() {
-            viewModel.Dispose();
-            viewModel.NotifyUser(new Notification("Copied"));
-            Assert.Empty(viewModel.ShownNotifications);
+        public void ContainerHoldsOneViewModelAndDisposesIt() {
+            var services = new ServiceCollection()
+                .AddSingleton<IEventAggregator, EventAggregator>()
+                .AddNotificationsViewModel()
+                .BuildServiceProvider();
+            var registered = services.GetRequiredService<INotificationsViewModel>();
+            Assert.Same(registered, services.GetRequiredService<INotificationsViewModelProvider>().NotificationsViewModel);
+            services.Dispose();
+            registered.NotifyUser(new Notification("Copied"));
+            Assert.Empty(registered.ShownNotifications);
         }
     }
 }
