@@ -13,10 +13,8 @@ namespace DeepL.ViewModels.Notifications.DebuggingTest {
                 .AddNotificationsViewModel()
                 .BuildServiceProvider();
             var viewModel = services.GetRequiredService<INotificationsViewModel>();
-            ((INotifyCollectionChanged)viewModel.ShownNotifications).CollectionChanged += (sender, e) => {
-                foreach (Notification n in e.NewItems ?? Array.Empty<Notification>()) Console.WriteLine($"Add: {n.Text}");
-                foreach (Notification n in e.OldItems ?? Array.Empty<Notification>()) Console.WriteLine($"Remove: {n.Text}");
-            };
+            ((INotifyCollectionChanged)viewModel.ShownNotifications).CollectionChanged += (sender, e) =>
+                Console.WriteLine($"{e.Action}: {((Notification)(e.NewItems ?? e.OldItems)[0]).Text}");
             foreach (var text in args) {
                 viewModel.NotifyUser(new Notification(text, text, new SimpleCommand(() => Console.WriteLine($"Clicked: {text}"))));
             }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
+using System.Threading;
 using DeepL.Utilities.Events;
 using DeepL.ViewModels.Helper;
 using DeepL.Utilities.Extensions;
@@ -25,6 +27,7 @@ namespace DeepL.ViewModels.Notifications {
                 .Where(IsPresentable)
                 .Do(n=> shownNotifications.Add(n))
                 .Delay(notificationLifetime)
+                .ObserveOn(new SynchronizationContextScheduler(SynchronizationContext.Current ?? new SynchronizationContext()))
                 .Subscribe(n => shownNotifications.Remove(n))
                 .DisposeLaterBy(disposables);
             bool IsPresentable(Notification notification) => !string.IsNullOrEmpty(notification.Text);
